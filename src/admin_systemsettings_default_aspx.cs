@@ -16,6 +16,826 @@ namespace ASP {
     
     public partial class admin_systemsettings_default_aspx : global::admin_systemsettings_default {
         
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public admin_systemsettings_default_aspx() {
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/admin/systemsettings/default.aspx";
+            if ((global::ASP.admin_systemsettings_default_aspx.@__initialized == false)) {
+                global::ASP.admin_systemsettings_default_aspx.@__stringResource = this.ReadStringResource();
+                global::ASP.admin_systemsettings_default_aspx.@__initialized = true;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control576() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control577() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control575(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control576();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control577();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlExportPrivatePasswordLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ExportPrivatePasswordLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportPrivatePasswordLists";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control575(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control579() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control580() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control578(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control579();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control580();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlExportSharedPasswordLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ExportSharedPasswordLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExportSharedPasswordLists";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control578(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control582() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode (UTF-8)";
+            @__ctrl.Value = "65001";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control583() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Western European (Windows)";
+            @__ctrl.Value = "1252";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control584() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "US-ASCII";
+            @__ctrl.Value = "20127";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBoxItem __BuildControl__control585() {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBoxItem();
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Text = "Unicode (UTF-16)";
+            @__ctrl.Value = "1200";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control581(global::Telerik.Web.UI.RadComboBoxItemCollection __ctrl) {
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control582();
+            __ctrl.Add(@__ctrl1);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control583();
+            __ctrl.Add(@__ctrl2);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control584();
+            __ctrl.Add(@__ctrl3);
+            global::Telerik.Web.UI.RadComboBoxItem @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control585();
+            __ctrl.Add(@__ctrl4);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlCodePage() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.CodePage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CodePage";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(225D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control581(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control587() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Add";
+            @__ctrl.Text = "Add Passwords";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control588() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Edit";
+            @__ctrl.Text = "Edit Passwords";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control589() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Delete";
+            @__ctrl.Text = "Delete Passwords";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control586(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control587();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control588();
+            __ctrl.Add(@__ctrl2);
+            global::System.Web.UI.WebControls.ListItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control589();
+            __ctrl.Add(@__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlModifyPermission() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.ModifyPermission = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ModifyPermission";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control586(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control591() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control592() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control590(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control591();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control592();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAddCreatorToTemplatePermissions() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AddCreatorToTemplatePermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddCreatorToTemplatePermissions";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control590(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control594() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control595() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control593(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control594();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control595();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlPreventSecAdminPLPermissions() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.PreventSecAdminPLPermissions = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PreventSecAdminPLPermissions";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control593(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control597() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Description";
+            @__ctrl.Text = "Description";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control598() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "Notes";
+            @__ctrl.Text = "Notes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control596(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control597();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control598();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.CheckBoxList __BuildControlCopyTemplateFields() {
+            global::System.Web.UI.WebControls.CheckBoxList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.CheckBoxList();
+            this.CopyTemplateFields = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyTemplateFields";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control596(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control600() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control601() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control599(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control600();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control601();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAllowImageChangeLinkingTemplate() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AllowImageChangeLinkingTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowImageChangeLinkingTemplate";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control599(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage8() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image8 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image8";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ToolTip = "Without this setting, users can only copy, move or link passwords into Password Lists they have Modify or Administrator access to.";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control603() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control604() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control602(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control603();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control604();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlCopyMoveForViewAccess() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.CopyMoveForViewAccess = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyMoveForViewAccess";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control602(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control606() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control607() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control605(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control606();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control607();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlCopyMoveViewAllLists() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.CopyMoveViewAllLists = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CopyMoveViewAllLists";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control605(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.Image __BuildControlImage4() {
+            global::System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Image();
+            this.Image4 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Image4";
+            @__ctrl.ImageUrl = "~/images/comment.png";
+            @__ctrl.ImageAlign = System.Web.UI.WebControls.ImageAlign.AbsMiddle;
+            @__ctrl.ToolTip = "Users who share no Security Group with the person granting the access will not appear in the search results.";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control609() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control610() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control608(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control609();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control610();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlRestrictUserSearchToCommonGroups() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.RestrictUserSearchToCommonGroups = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RestrictUserSearchToCommonGroups";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control608(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control612() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control613() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control611(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control612();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control613();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlOverrideNewSharedPasswordListSettings() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.OverrideNewSharedPasswordListSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OverrideNewSharedPasswordListSettings";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control611(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control615() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control616() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control614(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control615();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control616();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlOverrideNewPrivatePasswordListSettings() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.OverrideNewPrivatePasswordListSettings = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "OverrideNewPrivatePasswordListSettings";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control614(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control618() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control619() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control617(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control618();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control619();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAutoSelectLinkTemplate() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AutoSelectLinkTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoSelectLinkTemplate";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control617(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control621() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control622() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control620(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control621();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control622();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAllowUnlinkingTemplate() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AllowUnlinkingTemplate = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AllowUnlinkingTemplate";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control620(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control624() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control625() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control623(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control624();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control625();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAddPrivatePasswordList() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AddPrivatePasswordList = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddPrivatePasswordList";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control623(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlPrivatePasswordListTitle() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.PrivatePasswordListTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PrivatePasswordListTitle";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control627() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control628() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control626(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control627();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control628();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlAddSharedPasswordList() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.AddSharedPasswordList = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AddSharedPasswordList";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control626(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.TextBox __BuildControlSharedPasswordListTitle() {
+            global::System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+            this.SharedPasswordListTitle = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SharedPasswordListTitle";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control630() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "True";
+            @__ctrl.Text = "Yes";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control631() {
+            global::System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            @__ctrl.Value = "False";
+            @__ctrl.Text = "No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control629(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control630();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control631();
+            __ctrl.Add(@__ctrl2);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.RadioButtonList __BuildControlShowAccountTypeLabel() {
+            global::System.Web.UI.WebControls.RadioButtonList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.RadioButtonList();
+            this.ShowAccountTypeLabel = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ShowAccountTypeLabel";
+            @__ctrl.RepeatDirection = global::System.Web.UI.WebControls.RepeatDirection.Horizontal;
+            this.__BuildControl__control629(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// The debugger treats methods with this attribute as non-user code, so stepping skips them
         /// unless Just My Code is turned off.
@@ -1214,6 +2034,38 @@ namespace ASP {
             #line default
             #line hidden
             return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            global::Telerik.Web.UI.RadPageView @__ctrl1;
+            @__ctrl1 = this.__BuildControlPasswordListOptionsPage();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlTree(admin_systemsettings_default_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n<head>\r\n    <title>System Settings</title>\r\n</head>\r\n<body>\r\n    "));
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl1;
+            @__ctrl1 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.admin_systemsettings_default_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
         }
     }
 }
