@@ -1,0 +1,99 @@
+"""Tests of the System Settings page as the host serves it: python3 tests/test_page.py URL"""
+import re
+import sys
+import urllib.parse
+import urllib.request
+from html.parser import HTMLParser
+
+URL = sys.argv[1]
+SRC = 'src/admin_systemsettings_default_aspx.cs'
+RESOURCE_START = 67476
+
+
+def fetch(url, fields=None):
+    data = urllib.parse.urlencode(fields).encode() if fields is not None else None
+    with urllib.request.urlopen(url, data) as response:
+        return response.status, response.headers.get_content_type(), response.read()
+
+
+class Page(HTMLParser):
+    """The tags of a page, in order, and the options of each select."""
+
+    def __init__(self, html):
+        super().__init__()
+        self.html, self.tags, self.options, self.select = html, [], {}, None
+        self.feed(html)
+
+    def handle_starttag(self, tag, attrs):
+        attrs = dict(attrs)
+        self.tags.append((tag, attrs))
+        if tag == 'select':
+            self.select = self.options[attrs['name']] = []
+        elif tag == 'option':
+            self.select.append(attrs)
+
+    def by_id(self, id):
+        return next(attrs for tag, attrs in self.tags if attrs.get('id') == id)
+
+    def ids_in(self, div_id):
+        """The IDs of the controls inside the div with div_id, in order."""
+        html = self.html[self.html.index('<div id="%s">' % div_id):]
+        return re.findall(r'<(?:table|select|input|img)\b[^>]*? id="(\w+)"', html)
+
+
+def get_page():
+    status, _, html = fetch(URL)
+    assert status == 200, status
+    return Page(html.decode('utf-8'))
+
+
+def test_password_list_options_tab():
+    page = get_page()
+    controls = [
+        'ExportPrivatePasswordLists', 'ExportSharedPasswordLists', 'CodePage', 'ModifyPermission',
+        'AddCreatorToTemplatePermissions', 'PreventSecAdminPLPermissions', 'CopyTemplateFields',
+        'AllowImageChangeLinkingTemplate', 'Image8', 'CopyMoveForViewAccess', 'CopyMoveViewAllLists', 'Image4',
+        'RestrictUserSearchToCommonGroups', 'OverrideNewSharedPasswordListSettings',
+        'OverrideNewPrivatePasswordListSettings', 'AutoSelectLinkTemplate', 'AllowUnlinkingTemplate',
+        'AddPrivatePasswordList', 'PrivatePasswordListTitle', 'AddSharedPasswordList', 'SharedPasswordListTitle',
+        'ShowAccountTypeLabel', 'NewPasswordListPermissions', 'NestedPasswordLists', 'AllowMultiplePermissions',
+        'AllowViewPasswordListPermissions', 'AutoListAdminAccess', 'DeletedPasswordListAlert']
+    assert [id for id in page.ids_in('PasswordListOptionsPage') if id in controls] == controls
+    # Each block of the string resource renders whole, just before the control that the page adds after it.
+    resource = open(SRC.replace('.cs', '.resource.txt'), 'rb').read().decode('ascii')
+    blocks = re.findall(r'CreateResourceBasedLiteralControl\((\d+), (\d+), true\).*?this\.__BuildControl(\w+)\(\)',
+                        open(SRC).read(), re.S)
+    assert len(blocks) == 15
+    for offset, size, control in blocks:
+        block = resource[int(offset) - RESOURCE_START:][:int(size)]
+        assert '</strong>' in block, control
+        assert re.search(re.escape(block) + r'\s*<\w+[^>]*? id="%s"' % control, page.html), control
+    assert 'checked' in page.by_id('NewPasswordListPermissions_0')
+    images = {
+        'AutoListAdminAccess': [('0', 'black-thumbs-down-16'), ('1', 'black-thumbs-up-16'),
+                                ('PL', 'black-password-lists-16')],
+        'DeletedPasswordListAlert': [('1', 'black-thumbs-up-16'), ('PL', 'black-password-lists-16')]}
+    for name, items in images.items():
+        options = page.options[name]
+        assert [(o['value'], o['data-image']) for o in options] == [(v, '../../images/%s.png' % i) for v, i in items]
+        assert 'selected' in options[0]
+        for option in options:
+            assert fetch(urllib.parse.urljoin(URL, option['data-image']))[:2] == (200, 'image/png')
+
+
+def main():
+    tests = [test for name, test in sorted(globals().items()) if name.startswith('test_')]
+    failed = 0
+    for test in tests:
+        try:
+            test()
+            print('PASS', test.__name__)
+        except Exception as error:
+            failed += 1
+            print('FAIL', test.__name__, repr(error))
+    print('%d passed, %d failed' % (len(tests) - failed, failed))
+    return 1 if failed else 0
+
+
+if __name__ == '__main__':
+    sys.exit(main())
