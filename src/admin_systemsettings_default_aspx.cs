@@ -2018,6 +2018,38 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlPasswordOptionsPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.PasswordOptionsPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PasswordOptionsPage";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <div style=\"padding: 15px;\">\r\n\r\n                        <strong>When a linked Password is deleted or restored, apply the same change to all its linked copies:</strong>&nbsp;"));
+            global::System.Web.UI.WebControls.Image __ctrl1;
+            __ctrl1 = this.__BuildControlImage7();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <br />\r\n                        "));
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl2;
+            __ctrl2 = this.__BuildControlSyncLinkedPasswordDeleteStatus();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>Show the Self Destruct Password feature to users:</strong>&nbsp;\r\n                        "));
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl3;
+            __ctrl3 = this.__BuildControlShowSelfDestructPassword();
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>Enable the Compare screen for users with the following access to a Password List:</strong>&nbsp;\r\n                        "));
+            global::System.Web.UI.WebControls.CheckBoxList __ctrl4;
+            __ctrl4 = this.__BuildControlEnableCompareScreen();
+            @__parser.AddParsedSubObject(__ctrl4);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n                        <br /><br />\r\n\r\n                        <strong>On the Compare screen, display the password fields as follows:</strong><br />\r\n                        "));
+            global::System.Web.UI.WebControls.RadioButtonList __ctrl5;
+            __ctrl5 = this.__BuildControlCompareScreenPasswordVisibility();
+            @__parser.AddParsedSubObject(__ctrl5);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\r\n                        <br /><br />\r\n                    </div>\r\n\r\n                "));
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control667() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
@@ -2047,6 +2079,10 @@ namespace ASP {
             global::Telerik.Web.UI.RadPageView @__ctrl1;
             @__ctrl1 = this.__BuildControlPasswordListOptionsPage();
             @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            global::Telerik.Web.UI.RadPageView @__ctrl2;
+            @__ctrl2 = this.__BuildControlPasswordOptionsPage();
+            @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
             return @__ctrl;
         }

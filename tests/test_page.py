@@ -81,6 +81,18 @@ def test_password_list_options_tab():
             assert fetch(urllib.parse.urljoin(URL, option['data-image']))[:2] == (200, 'image/png')
 
 
+def test_password_options_tab():
+    page = get_page()
+    controls = ['Image7', 'SyncLinkedPasswordDeleteStatus', 'ShowSelfDestructPassword', 'EnableCompareScreen',
+                'CompareScreenPasswordVisibility']
+    assert [id for id in page.ids_in('PasswordOptionsPage') if id in controls] == controls
+    assert 'checked' in page.by_id('SyncLinkedPasswordDeleteStatus_0')
+    boxes = [page.by_id('EnableCompareScreen_%d' % i) for i in range(3)]
+    for box in boxes:
+        assert 'checked' not in box
+        assert "__doPostBack(\\'%s\\'" % box['name'] in box['onclick'], box
+    assert page.by_id('Image7')['title'].startswith('This includes deleting and restoring password records')
+
 def main():
     tests = [test for name, test in sorted(globals().items()) if name.startswith('test_')]
     failed = 0
