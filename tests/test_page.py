@@ -32,6 +32,25 @@ class Page(HTMLParser):
         elif tag == 'option':
             self.select.append(attrs)
 
+    def fields(self):
+        """What a browser posts back for the form as it stands."""
+        fields = {}
+        for tag, attrs in self.tags:
+            if tag == 'input' and attrs.get('type') not in ('radio', 'checkbox'):
+                fields[attrs['name']] = attrs.get('value', '')
+            elif tag == 'input' and 'checked' in attrs:
+                fields[attrs['name']] = attrs.get('value', 'on')
+        for name, options in self.options.items():
+            fields[name] = next((o for o in options if 'selected' in o), options[0])['value']
+        return fields
+
+    def post(self, **changes):
+        fields = self.fields()
+        fields.update(changes)
+        status, _, html = fetch(urllib.parse.urljoin(URL, self.by_id('form1')['action']), fields)
+        assert status == 200, status
+        return Page(html.decode('utf-8'))
+
     def by_id(self, id):
         return next(attrs for tag, attrs in self.tags if attrs.get('id') == id)
 
@@ -92,6 +111,22 @@ def test_password_options_tab():
         assert 'checked' not in box
         assert "__doPostBack(\\'%s\\'" % box['name'] in box['onclick'], box
     assert page.by_id('Image7')['title'].startswith('This includes deleting and restoring password records')
+
+def test_postback_keeps_choices():
+    page = get_page()
+    box = page.by_id('EnableCompareScreen_1')
+    page = page.post(**{'NewPasswordListPermissions': 'M', 'AutoListAdminAccess': 'PL',
+                        'PrivatePasswordListTitle': 'My Passwords', box['name']: box['value'],
+                        '__EVENTTARGET': box['name']})
+    assert 'checked' in page.by_id('NewPasswordListPermissions_1')
+    assert 'checked' not in page.by_id('NewPasswordListPermissions_0')
+    assert [o['value'] for o in page.options['AutoListAdminAccess'] if 'selected' in o] == ['PL']
+    assert page.by_id('PrivatePasswordListTitle')['value'] == 'My Passwords'
+    assert 'checked' in page.by_id('EnableCompareScreen_1')
+    # A title left empty comes back empty, with the other choices kept.
+    page = page.post(PrivatePasswordListTitle='')
+    assert page.by_id('PrivatePasswordListTitle').get('value', '') == ''
+    assert 'checked' in page.by_id('EnableCompareScreen_1')
 
 def main():
     tests = [test for name, test in sorted(globals().items()) if name.startswith('test_')]
